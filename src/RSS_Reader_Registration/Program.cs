@@ -9,8 +9,6 @@ namespace CalveNex.Tools.Syndication.RSS
 {
   static class Program
   {
-    #region Methods
-
     #region ' M E T H O D S '
 
     /// <summary>The main entry point for this application.</summary>
@@ -85,11 +83,7 @@ namespace CalveNex.Tools.Syndication.RSS
         }
       }
     }
-    #endregion
-
     #endregion //METHODS
-
-    #region Fields
 
     #region ' F I E L D S '
 
@@ -103,8 +97,6 @@ namespace CalveNex.Tools.Syndication.RSS
       "About - Shows the About information" + "\n\n" +
       "RegisterProduct - Allows you to Register the Product";
     #endregion //FIELDS
-
-    #endregion
 
   }
 }
