@@ -30,7 +30,7 @@ namespace CalveNex.Tools.Syndication.RSS
 
           using (frmAbout form = new frmAbout())
           {
-            form.lblDonataion.Text = donation;
+            form.lblDonation.Text = donation;
             form.StartPosition = FormStartPosition.CenterScreen;
 
             Disclaimer dc = new Disclaimer(mDSHomeRegKey);
